@@ -1,0 +1,21 @@
+using System;
+using System.IO;
+
+namespace de.sydarix.EdBinds.CoreLogic {
+	public static class ToolsLibrary {
+		public static Version GetVersion() {
+			var v = typeof(ToolsLibrary).Assembly.GetName().Version;
+			return v;
+		}
+
+		public static string LoadTextResource(string resourcename) {
+			if (string.IsNullOrWhiteSpace(resourcename)) {
+				return null;
+			}
+
+			using (StringReader sr = new StringReader(resourcename)) {
+				return sr.ReadToEnd();
+			}
+		}
+	}
+}
