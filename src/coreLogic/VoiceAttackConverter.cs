@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using DevLib.Logging;
 using de.sydarix.EdBinds.CoreLogic.EdBinds;
 using de.sydarix.EdBinds.CoreLogic.VaProfiles.Schema;
