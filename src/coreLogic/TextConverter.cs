@@ -27,7 +27,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 		}
 
 		public void CreateTxt(string edbindsfilename, string outputfile, string templateText = null, string mapButtonUpInput = null) {
-			var edKeyBindings = new EdKeyboardBinds(edbindsfilename).Parse();
+			var edKeyBindings = new EdKeyboardBinds(edbindsfilename).Parse(mapButtonUpInput);
 			if (edKeyBindings == null || !edKeyBindings.Any()) {
 				return;
 			}

@@ -42,7 +42,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 		}
 
 		public static void CreateTtm(string edbindsfilename, string outputfile, string mapButtonUpInput = null) {
-			var edKeyBindings = new EdKeyboardBinds(edbindsfilename).Parse();
+			var edKeyBindings = new EdKeyboardBinds(edbindsfilename).Parse(mapButtonUpInput);
 			if (edKeyBindings == null || !edKeyBindings.Any()) {
 				return;
 			}

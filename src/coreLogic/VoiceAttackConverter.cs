@@ -11,7 +11,7 @@ using ProfileClass = de.sydarix.EdBinds.CoreLogic.VaProfiles.Schema.ProfileClass
 namespace de.sydarix.EdBinds.CoreLogic {
 	public class VoiceAttackConverter {
 		public static readonly List<string> VaTemplatePlaceHolders = new List<string> {
-			"EdCommand", "EdKey", "EdModifier", "VaCategory", "VaKey", "VaModifier"
+			"EdCommand", "EdKey", "EdModifier", "VaCategory", "VaKey", "VaModifier", "VaKeyCode", "VaModifierCodes"
 		};
 
 		#region private Variables
@@ -123,12 +123,14 @@ namespace de.sydarix.EdBinds.CoreLogic {
 				if (string.IsNullOrWhiteSpace(VaDescriptionTemplate)) {
 					VaDescriptionTemplate = "{EdCommand}: {EdModifier} {EdKey} Key codes: {VaModifierCodes} {VaKeyCode} [EDBindingTool]";
 				}
+				var keyCode = EdToWinFormsKeyMap.GetTargetKey(binding.Key).GetAs<short>(KeyCode);
+				var modifierKeys = binding.Modifier.Select(k => EdToWinFormsKeyMap.GetTargetKey(k.Key).GetAs<short>(KeyCode)).ToList();
+				templateEngine["VaKeyCode"] = keyCode.ToString();
+				templateEngine["VaModifierCodes"] = string.Join("+", modifierKeys);
 				var description = templateEngine.GetText(VaDescriptionTemplate);
 				var commandString = templateEngine.GetText(VaCommandTemplate);
 
 				var actions = new List<CommandActionClass>();
-				var keyCode = EdToWinFormsKeyMap.GetTargetKey(binding.Key).GetAs<short>(KeyCode);
-				var modifierKeys = binding.Modifier.Select(k => EdToWinFormsKeyMap.GetTargetKey(k.Key).GetAs<short>(KeyCode)).ToList();
 				modifierKeys.Add(keyCode);
 				actions.Add(new CommandActionClass(modifierKeys, "PressKey", VaKeyPressDuration));
 				commands.Add(new CommandClass(commandString, VaCategory, description, actions));
@@ -141,6 +143,10 @@ namespace de.sydarix.EdBinds.CoreLogic {
 			var templateEngine = new TextTemplate(null, null) { AllowNewPlaceholder = false, Placeholders = VaTemplatePlaceHolders };
 			templateEngine.InitializeValues();
 			foreach (var binding in edKeyBindings) {
+				if (binding.Command == "ToggleButtonUpInput" && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
+					binding.Command = VaToggleButtonUpInputText;
+				}
+
 				templateEngine["EdCommand"] = binding.Command;
 				templateEngine["EdKey"] = binding.Key;
 				templateEngine["EdModifier"] = string.Join("+", binding.Modifier.Select(m => m.Key));
@@ -154,12 +160,14 @@ namespace de.sydarix.EdBinds.CoreLogic {
 				if (string.IsNullOrWhiteSpace(VaDescriptionTemplate)) {
 					VaDescriptionTemplate = "{EdCommand}: {EdModifier} {EdKey} Key codes: {VaModifierCodes} {VaKeyCode} [EDBindingTool]";
 				}
+				var keyCode = EdToWinFormsKeyMap.GetTargetKey(binding.Key).GetAs<short>(KeyCode);
+				var modifierKeys = binding.Modifier.Select(k => EdToWinFormsKeyMap.GetTargetKey(k.Key).GetAs<short>(KeyCode)).ToList();
+				templateEngine["VaKeyCode"] = keyCode.ToString();
+				templateEngine["VaModifierCodes"] = string.Join("+", modifierKeys);
 				var description = templateEngine.GetText(VaDescriptionTemplate);
 				var commandString = templateEngine.GetText(VaCommandTemplate);
 
 				var actions = new List<CommandActionClass>();
-				var keyCode = EdToWinFormsKeyMap.GetTargetKey(binding.Key).GetAs<short>(KeyCode);
-				var modifierKeys = binding.Modifier.Select(k => EdToWinFormsKeyMap.GetTargetKey(k.Key).GetAs<short>(KeyCode)).ToList();
 				modifierKeys.Add(keyCode);
 				actions.Add(new CommandActionClass(modifierKeys, "PressKey", VaKeyPressDuration));
 

@@ -38,8 +38,8 @@ namespace de.sydarix.EdBinds.CoreLogic.EdBinds {
 
 		#region Methods
 
-		public List<EdKeyboardControl> Parse() {
-			return Root.Load(_BindsFile).GetKeyBindings().Select(b => new EdKeyboardControl {
+		public List<EdKeyboardControl> Parse(string mapButtonUpInput = null) {
+			return Root.Load(_BindsFile).GetKeyBindings(mapButtonUpInput).Select(b => new EdKeyboardControl {
 				Command = b.Command,
 				Key = b.Key,
 				Modifier = b.Modifier.Select(m => new ModifierDeviceKeyClass {Key = m}).ToList()
