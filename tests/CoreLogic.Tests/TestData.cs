@@ -10,6 +10,10 @@ namespace de.sydarix.EdBinds.CoreLogic.Tests {
 	<MouseXMode Value=""Bindings_MouseYaw"" />
 	<MouseXDecay Value=""0.5"" />
 	<YawAxisRaw><Binding Device=""046DC215"" Key=""Joy_XAxis"" /><Inverted Value=""1"" /><Deadzone Value=""0.00000000"" /></YawAxisRaw>
+	<PrimaryFire>
+		<Primary Device=""046DC215"" Key=""Joy_1"" />
+		<Secondary Device=""Keyboard"" Key=""Key_Space"" />
+	</PrimaryFire>
 	<ToggleButtonUpInput>
 		<Primary Device=""Keyboard"" Key=""Key_Q""><Modifier Device=""Keyboard"" Key=""Key_LeftShift"" /></Primary>
 		<Secondary Device=""{NoDevice}"" Key="""" />
@@ -19,6 +23,8 @@ namespace de.sydarix.EdBinds.CoreLogic.Tests {
 		<Secondary Device=""Keyboard"" Key=""Key_Numpad_5"" />
 	</LandingGearToggle>
 </Root>";
+
+		public const string NoKeyboardBinds = @"<Root PresetName=""Custom""><YawAxisRaw><Binding Device=""046DC215"" Key=""Joy_XAxis"" /></YawAxisRaw></Root>";
 
 		public static string Write(string text = Binds) {
 			var file = Path.GetTempFileName();
