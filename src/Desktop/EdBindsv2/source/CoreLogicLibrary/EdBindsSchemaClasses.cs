@@ -209,20 +209,7 @@ namespace de.sydarix.EdBinds.CoreLogic.EdBinds.Schema {
     
     /// <remarks/>
     [System.SerializableAttribute()]
-    public class RequiredStringValueClass : EliteDangerousControl {
-        
-        private string valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+    public class RequiredStringValueClass : StringValueClass {
     }
     
     /// <remarks/>
