@@ -172,11 +172,6 @@ namespace de.sydarix.EdBinds.CoreLogic {
 				actions.Add(new CommandActionClass(modifierKeys, "PressKey", VaKeyPressDuration));
 
 				var command = commands.FirstOrDefault(c => c.CommandString.Equals(binding.Command));
-				if (command == null) {
-					if (binding.Command == "ToggleButtonUpInput" && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
-						command = commands.FirstOrDefault(c => c.CommandString.Equals(VaToggleButtonUpInputText));
-					}
-				}
 				if (command != null) {
 					command.CommandString = commandString;
 					command.Category = VaCategory;
