@@ -13,7 +13,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 				return null;
 			}
 
-			using (StringReader sr = new StringReader(resourcename)) {
+			using (StringReader sr = new StringReader(Properties.Resources.ResourceManager.GetString(resourcename))) {
 				return sr.ReadToEnd();
 			}
 		}

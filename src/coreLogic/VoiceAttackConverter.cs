@@ -171,7 +171,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 				modifierKeys.Add(keyCode);
 				actions.Add(new CommandActionClass(modifierKeys, "PressKey", VaKeyPressDuration));
 
-				var command = commands.FirstOrDefault(c => c.CommandString.Equals(binding.Command));
+				var command = commands.FirstOrDefault(c => c.CommandString.Equals(commandString) || c.CommandString.Equals(binding.Command));
 				if (command != null) {
 					command.CommandString = commandString;
 					command.Category = VaCategory;

@@ -13,6 +13,13 @@ namespace de.sydarix.EdBinds.CoreLogic.Tests {
 		}
 
 		[Fact]
+		public void LoadTextResourceGivesTheTextOfTheNamedResource() {
+			var keyMap = new KeyMap();
+			Assert.Equal(KeyMapStatus.Done, keyMap.LoadFromString(ToolsLibrary.LoadTextResource("KeyMapEdToVa")));
+			Assert.Equal("Q", keyMap.GetTargetKey("Key_Q"));
+		}
+
+		[Fact]
 		public void LoadFromFileReadsTheFile() {
 			var keyMap = new KeyMap();
 			Assert.Equal(KeyMapStatus.Done, keyMap.LoadFromFile(TestData.Write("Key_Q=Q")));

@@ -53,6 +53,19 @@ namespace de.sydarix.EdBinds.CoreLogic.Tests {
 		}
 
 		[Fact]
+		public void UpdateVapFindsCommandsNamedByACustomCommandTemplate() {
+			var vap = Path.GetTempFileName();
+			var converter = NewConverter();
+			converter.VaCommandTemplate = "Press {EdCommand}";
+			VoiceAttackConverter.CreateVap(converter, TestData.Write(), vap);
+
+			VoiceAttackConverter.UpdateVap(converter, TestData.Write(TestData.Binds.Replace("Key_Q", "Key_E")), vap);
+
+			var updated = ProfileClass.Load(vap).Commands.Single(c => c.CommandString == "Press Button up");
+			Assert.Equal(new short[] {160, 69}, updated.ActionSequence.Single().KeyCodes);
+		}
+
+		[Fact]
 		public void KeyCodeGivesTheWindowsFormsKeyCodeAndZeroForAnUnknownName() {
 			Assert.Equal(160, VoiceAttackConverter.KeyCode("LShiftKey"));
 			Assert.Equal(0, VoiceAttackConverter.KeyCode("NoSuchKey"));

@@ -36,7 +36,7 @@ namespace de.sydarix.KeyConverter {
 			foreach (var line in keymap.Split(new[] {'\r', '\n'}, StringSplitOptions.RemoveEmptyEntries)) {
 				var pair = line.Split(new[] {'='}, 2);
 				if (pair.Length == 2) {
-					keys[pair[0].Trim()] = pair[1];
+					keys[pair[0].Trim()] = pair[1].Trim();
 				}
 			}
 			_Keys = keys;

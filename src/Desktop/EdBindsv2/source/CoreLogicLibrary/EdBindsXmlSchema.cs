@@ -3516,7 +3516,7 @@ namespace de.sydarix.EdBinds.CoreLogic.EdBinds.Schema {
             {
                 string postfix = "";
                 List<string> keyModifiers = new List<string>();
-                if (buttonControl.Primary.Device == "Keyboard")
+                if (String.Equals(buttonControl.Primary.Device, "Keyboard", StringComparison.InvariantCultureIgnoreCase))
                 {
                     if (buttonControl.Primary.Modifier != null && buttonControl.Primary.Modifier.Count > 0)
                     {
@@ -3532,13 +3532,13 @@ namespace de.sydarix.EdBinds.CoreLogic.EdBinds.Schema {
 
                 postfix = "";
                 keyModifiers = new List<string>();
-                if (buttonControl.Secondary.Device == "Keyboard")
+                if (String.Equals(buttonControl.Secondary.Device, "Keyboard", StringComparison.InvariantCultureIgnoreCase))
                 {
                     if (buttonControl.Secondary.Modifier != null && buttonControl.Secondary.Modifier.Count > 0)
                     {
                         keyModifiers = buttonControl.Secondary.Modifier.Select(m => m.Key).ToList();
                     }
-                    postfix = buttonControl.Primary.Device == "Keyboard" ? ".Secondary" : "";
+                    postfix = String.Equals(buttonControl.Primary.Device, "Keyboard", StringComparison.InvariantCultureIgnoreCase) ? ".Secondary" : "";
                     keyBindings.Add(new KeyBinding
                     {
                         Command = $"{buttonControl.Name}{postfix}",
