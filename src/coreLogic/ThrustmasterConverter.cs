@@ -22,15 +22,15 @@ namespace de.sydarix.EdBinds.CoreLogic {
 			var letterRe = new Regex("^Key_(.{1})$", RegexOptions.Compiled);
 			var keyRe = new Regex("Key_([a-zA-Z0-9]+)", RegexOptions.Compiled);
 			var fkeyRe = new Regex("Key_F([0-9]{1,2})", RegexOptions.Compiled);
-			var bigfkeyRe = new Regex("Key_Numpad_([0-9]{1})", RegexOptions.Compiled);
+			var numpadKeyRe = new Regex("Key_Numpad_([0-9]{1})", RegexOptions.Compiled);
 			if (letterRe.IsMatch(edkey)) {
 				return $"'{letterRe.Match(edkey).Groups[1].Value.ToLower()}'";
 			}
 			if (fkeyRe.IsMatch(edkey)) {
 				return $"F{fkeyRe.Match(edkey).Groups[1].Value}";
 			}
-			if (bigfkeyRe.IsMatch(edkey)) {
-				return $"KP{bigfkeyRe.Match(edkey).Groups[1].Value}";
+			if (numpadKeyRe.IsMatch(edkey)) {
+				return $"KP{numpadKeyRe.Match(edkey).Groups[1].Value}";
 			}
 			if (keyRe.IsMatch(edkey)) {
 				if (!KeysEdToTarget.ContainsKey(edkey)) {
