@@ -4,8 +4,7 @@ using System.IO;
 namespace de.sydarix.EdBinds.CoreLogic {
 	public static class ToolsLibrary {
 		public static Version GetVersion() {
-			var v = typeof(ToolsLibrary).Assembly.GetName().Version;
-			return v;
+			return typeof(ToolsLibrary).Assembly.GetName().Version;
 		}
 
 		public static string LoadTextResource(string resourcename) {

@@ -106,7 +106,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 			var templateEngine = new TextTemplate(null, null) {AllowNewPlaceholder = false, Placeholders = VaTemplatePlaceHolders};
 			templateEngine.InitializeValues();
 			foreach (var binding in edKeyBindings) {
-				if (binding.Command == "ToggleButtonUpInput" && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
+				if (binding.Command == EliteDangerousBindings.ToggleButtonUpInput && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
 					binding.Command = VaToggleButtonUpInputText;
 				}
 
@@ -143,7 +143,7 @@ namespace de.sydarix.EdBinds.CoreLogic {
 			var templateEngine = new TextTemplate(null, null) { AllowNewPlaceholder = false, Placeholders = VaTemplatePlaceHolders };
 			templateEngine.InitializeValues();
 			foreach (var binding in edKeyBindings) {
-				if (binding.Command == "ToggleButtonUpInput" && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
+				if (binding.Command == EliteDangerousBindings.ToggleButtonUpInput && !string.IsNullOrWhiteSpace(VaToggleButtonUpInputText)) {
 					binding.Command = VaToggleButtonUpInputText;
 				}
 
