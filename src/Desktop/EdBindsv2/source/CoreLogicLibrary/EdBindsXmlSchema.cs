@@ -3419,18 +3419,15 @@ namespace de.sydarix.EdBinds.CoreLogic.EdBinds.Schema {
         }
 
         /// <summary>
-        /// Загружает файл привязок из указанного пути
+        /// Loads the bindings file from the given path
         /// </summary>
         /// <returns></returns>
         public static Root Load(string bindsfilename) {
-            Root ppp = null;
-            
             var ser = new XmlSerializer(typeof(Root));
             using ( TextReader reader = new StreamReader(bindsfilename, System.Text.Encoding.UTF8))
             {
-                ppp = (Schema.Root)ser.Deserialize(reader);
+                return (Root)ser.Deserialize(reader);
             }
-            return ppp;
         }
 
 #region "Handling Methods"
